@@ -1,12 +1,9 @@
 namespace ASP {
-    using Microsoft.Web.UI.DataVisualization;
-    using Microsoft.Web.UI.Design.DataVisualization;
     using System.Data.SqlClient;
     using System.Data.SqlTypes;
     using System.Web.Security;
     using System.Web;
     using System.Web.Configuration;
-    using Microsoft.Web;
     using System.Drawing.Design;
     using System.Web.UI.Design.WebControls;
     using System.Web.SessionState;
@@ -17,16 +14,11 @@ namespace ASP {
     using System.Web.UI.MobileControls;
     using System.Web.Management;
     using System.Web.Profile;
-    using Microsoft.Web.Preview.UI.Controls;
     using WebPartControls = System.Web.UI.WebControls.WebParts;
     using System.Transactions;
-    using Microsoft.Web.Preview;
-    using Microsoft.Web.Preview.UI.Controls.TabStripLayouts;
     using HtmlTextWriter = System.Web.UI.HtmlTextWriter;
-    using Resources;
     using Page = System.Web.UI.Page;
     using System.ComponentModel.Design;
-    using Microsoft.Web.Design;
     using WebControls = System.Web.UI.WebControls;
     using System.Web.Security.AntiXss;
     using System.Web.UI;

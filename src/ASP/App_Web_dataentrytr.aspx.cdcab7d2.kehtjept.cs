@@ -25,17 +25,11 @@ namespace ASP {
     /// through the session lock.
     /// </summary>
     [global::System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
-    public class dataentrytr_aspx : sbm.dataentrytr, System.Web.SessionState.IRequiresSessionState, System.Web.IHttpHandler {
+    public partial class dataentrytr_aspx : sbm.dataentrytr, System.Web.SessionState.IRequiresSessionState, System.Web.IHttpHandler {
 
         private static bool __initialized;
 
         private static object __fileDependencies;
-
-        /// <summary>
-        /// While this field stays null, __PageInspector_SetTraceData does nothing. Page building
-        /// must not depend on it being set.
-        /// </summary>
-        private static System.Reflection.MethodInfo __PageInspector_SetTraceDataMethod;
 
         [System.Diagnostics.DebuggerNonUserCode()]
         public dataentrytr_aspx() {
@@ -293,6 +287,8 @@ namespace ASP {
 	    gtag('js', new Date());
 
 	    gtag('config', 'UA-XXXXXXXXX-X');
+	    function busyFunc() { return true; }
+	    function Confirm() { return confirm('Do you want to save the data?'); }
 	</script>
     <style>
             .blink {

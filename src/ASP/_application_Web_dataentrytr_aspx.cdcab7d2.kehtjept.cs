@@ -7,13 +7,10 @@ namespace ASP {
     using System.Web.Profile;
     using System.Web.UI.WebControls;
     using System.Web.UI.WebControls.WebParts;
-    using sbmdbTableAdapters;
     using System.Web.Caching;
     using System.Diagnostics;
     using System.Web.Configuration;
     using System.Web.UI.DataVisualization.Charting;
-    using CrystalDecisions.CrystalReports.Engine;
-    using CrystalDecisions.Shared;
     
     
     public partial class dataentrytr_aspx : global::sbm.dataentrytr, global::System.Web.SessionState.IRequiresSessionState, global::System.Web.IHttpHandler {

@@ -613,6 +613,22 @@ __parser.AddParsedSubObject(__ctrl1);
 
 #line default
 #line hidden
+            __parser.AddParsedSubObject(this.BuildGridCommandButton("btnEdit", "Edit"));
+        }
+        
+        /// <summary>
+        /// A "Save Record" button whose command name is also its text: Edit starts editing the
+        /// row, Update and Cancel end it.
+        /// </summary>
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.Button BuildGridCommandButton(string id, string commandName) {
+            System.Web.UI.WebControls.Button __ctrl = new System.Web.UI.WebControls.Button();
+            __ctrl.TemplateControl = this;
+            __ctrl.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+            __ctrl.ID = id;
+            __ctrl.Text = commandName;
+            __ctrl.CommandName = commandName;
+            return __ctrl;
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -687,6 +703,8 @@ __parser.AddParsedSubObject(__ctrl1);
 
 #line default
 #line hidden
+            __parser.AddParsedSubObject(this.BuildGridCommandButton("btnUpdate", "Update"));
+            __parser.AddParsedSubObject(this.BuildGridCommandButton("btnCancel", "Cancel"));
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -501,6 +501,8 @@ Powered By:Contoso Solutions
             // re-rendered, but the browser still posts every field in form1.
             __ctrl137 = this.__BuildControlUpdatePanel4();
             __parser.AddParsedSubObject(__ctrl137);
+            __parser.AddParsedSubObject(this.__BuildControlTabContainer1());
+            this.__BuildControlUploads(__parser);
             System.Web.UI.LiteralControl __ctrl138;
             __ctrl138 = __BuildControl__control364();
             __parser.AddParsedSubObject(__ctrl138);

@@ -19,7 +19,7 @@ namespace ASP
         /// <summary>
         /// Each call makes a new anchor and rebinds AA35 to it.
         /// </summary>
-        private HtmlAnchor BuildAA35()
+        private HtmlAnchor __BuildControlAA35()
         {
             // Every anchor builder below follows this same sequence: store the field, set ID and
             // link, add the label, return the anchor.
@@ -40,7 +40,7 @@ namespace ASP
             return anchor;
         }
 
-        private LiteralControl BuildSeparatorAfterAA35()
+        private LiteralControl __BuildControl__control167()
         {
             // Closes this item's <li> and opens the next. Each separator starts with </li>, so the
             // item before it must already be open. The tags pair up only across neighbouring
@@ -53,7 +53,7 @@ namespace ASP
             return new LiteralControl("<span class=\"micon dw dw-edit2\"> CB Data Updation</span>");
         }
 
-        private HtmlAnchor BuildAA36()
+        private HtmlAnchor __BuildControlAA36()
         {
             HtmlAnchor anchor = new HtmlAnchor();
             AA36 = anchor;
@@ -66,7 +66,7 @@ namespace ASP
             return anchor;
         }
 
-        private LiteralControl BuildSeparatorAfterAA36()
+        private LiteralControl __BuildControl__control169()
         {
             return new LiteralControl("</li>\r\n                            <li>");
         }
@@ -78,7 +78,7 @@ namespace ASP
             return new LiteralControl("<span class=\"micon dw dw-edit2\">   Qntatity Processed & Disposed Entry</span>");
         }
 
-        private HtmlAnchor BuildAA37()
+        private HtmlAnchor __BuildControlAA37()
         {
             HtmlAnchor anchor = new HtmlAnchor();
             AA37 = anchor;
@@ -89,7 +89,7 @@ namespace ASP
             return anchor;
         }
 
-        private LiteralControl BuildSeparatorAfterAA37()
+        private LiteralControl __BuildControl__control171()
         {
             return new LiteralControl("</li>\r\n                            <li>");
         }
@@ -99,7 +99,7 @@ namespace ASP
             return new LiteralControl("<span class=\"micon dw dw-edit2\"> Qntatity Processed & Disposed Updation</span>");
         }
 
-        private HtmlAnchor BuildAA38()
+        private HtmlAnchor __BuildControlAA38()
         {
             HtmlAnchor anchor = new HtmlAnchor();
             AA38 = anchor;
@@ -110,7 +110,7 @@ namespace ASP
             return anchor;
         }
 
-        private LiteralControl BuildSeparatorAfterAA38()
+        private LiteralControl __BuildControl__control173()
         {
             return new LiteralControl("</li>\r\n                            <li>");
         }
@@ -120,7 +120,7 @@ namespace ASP
             return new LiteralControl("<span class=\"micon dw dw-edit2\">   15th Finance Comission Grant Entry</span>");
         }
 
-        private HtmlAnchor BuildAA39()
+        private HtmlAnchor __BuildControlAA39()
         {
             HtmlAnchor anchor = new HtmlAnchor();
             AA39 = anchor;
@@ -131,7 +131,7 @@ namespace ASP
             return anchor;
         }
 
-        private LiteralControl BuildSeparatorAfterAA39()
+        private LiteralControl __BuildControl__control175()
         {
             return new LiteralControl("</li>\r\n                            <li>");
         }
@@ -141,7 +141,7 @@ namespace ASP
             return new LiteralControl("<span class=\"micon dw dw-edit2\"> 15th Finance Comission Grant Updation</span>");
         }
 
-        private HtmlAnchor BuildAA40()
+        private HtmlAnchor __BuildControlAA40()
         {
             HtmlAnchor anchor = new HtmlAnchor();
             AA40 = anchor;
@@ -152,7 +152,7 @@ namespace ASP
             return anchor;
         }
 
-        private LiteralControl BuildSeparatorAfterAA40()
+        private LiteralControl __BuildControl__control177()
         {
             // Same close-and-open as the other separators; only the indentation whitespace
             // differs, which rendering ignores.
@@ -164,7 +164,7 @@ namespace ASP
             return new LiteralControl("<span class=\"micon dw dw-edit2\">   Collection of Waste Entry</span>");
         }
 
-        private HtmlAnchor BuildAA41()
+        private HtmlAnchor __BuildControlAA41()
         {
             HtmlAnchor anchor = new HtmlAnchor();
             AA41 = anchor;
@@ -175,7 +175,7 @@ namespace ASP
             return anchor;
         }
 
-        private LiteralControl BuildSeparatorAfterAA41()
+        private LiteralControl __BuildControl__control179()
         {
             return new LiteralControl("</li>\r\n                            <li>");
         }
@@ -185,7 +185,7 @@ namespace ASP
             return new LiteralControl("<span class=\"micon dw dw-edit2\">   Collection of Waste Updation</span>");
         }
 
-        private HtmlAnchor BuildAA99()
+        private HtmlAnchor __BuildControlAA99()
         {
             HtmlAnchor anchor = new HtmlAnchor();
             AA99 = anchor;
@@ -198,7 +198,7 @@ namespace ASP
             return anchor;
         }
 
-        private LiteralControl BuildSeparatorAfterAA99()
+        private LiteralControl __BuildControl__control181()
         {
             return new LiteralControl("</li>\r\n                            <li>");
         }
@@ -209,7 +209,7 @@ namespace ASP
             return new LiteralControl("<span class=\"micon dw dw-invoice\">   Report - Fresh Waste</span>");
         }
 
-        private HtmlAnchor BuildAA42()
+        private HtmlAnchor __BuildControlAA42()
         {
             HtmlAnchor anchor = new HtmlAnchor();
             AA42 = anchor;
@@ -220,7 +220,7 @@ namespace ASP
             return anchor;
         }
 
-        private LiteralControl BuildSeparatorAfterAA42()
+        private LiteralControl __BuildControl__control183()
         {
             return new LiteralControl("</li>\r\n                            <li>");
         }
@@ -230,7 +230,7 @@ namespace ASP
             return new LiteralControl("<span class=\"micon dw dw-invoice\">   Report - Collection of Waste</span>");
         }
 
-        private HtmlAnchor BuildAA43()
+        private HtmlAnchor __BuildControlAA43()
         {
             HtmlAnchor anchor = new HtmlAnchor();
             AA43 = anchor;
@@ -241,7 +241,7 @@ namespace ASP
             return anchor;
         }
 
-        private LiteralControl BuildSeparatorAfterAA43()
+        private LiteralControl __BuildControl__control185()
         {
             return new LiteralControl("</li>\r\n                            <li>");
         }
@@ -251,7 +251,7 @@ namespace ASP
             return new LiteralControl("<span class=\"micon dw dw-edit2\"> Report - Fresh Waste - Programme Coordinator</span>");
         }
 
-        private HtmlAnchor BuildAB53()
+        private HtmlAnchor __BuildControlAB53()
         {
             HtmlAnchor anchor = new HtmlAnchor();
             AB53 = anchor;
@@ -266,7 +266,7 @@ namespace ASP
         /// This literal has to sit between the last fresh-waste link and AA45; anywhere else it
         /// splits one submenu or nests the other.
         /// </summary>
-        private LiteralControl BuildLegacyWasteMenuStart()
+        private LiteralControl __BuildControl__control187()
         {
             // Closes the open fresh-waste item, its submenu list and its dropdown item. It then
             // opens the legacy-waste dropdown with a toggle link that navigates nowhere, its
@@ -279,7 +279,7 @@ namespace ASP
             return new LiteralControl("<span class=\"micon dw dw-edit2\">   Basic Data Entry</span>");
         }
 
-        private HtmlAnchor BuildAA45()
+        private HtmlAnchor __BuildControlAA45()
         {
             HtmlAnchor anchor = new HtmlAnchor();
             AA45 = anchor;
@@ -290,7 +290,7 @@ namespace ASP
             return anchor;
         }
 
-        private LiteralControl BuildSeparatorAfterAA45()
+        private LiteralControl __BuildControl__control189()
         {
             return new LiteralControl("</li>\r\n                            <li>");
         }
@@ -300,7 +300,7 @@ namespace ASP
             return new LiteralControl("<span class=\"micon dw dw-edit2\"> Bais Data Updation</span>");
         }
 
-        private HtmlAnchor BuildAA46()
+        private HtmlAnchor __BuildControlAA46()
         {
             HtmlAnchor anchor = new HtmlAnchor();
             AA46 = anchor;
@@ -311,7 +311,7 @@ namespace ASP
             return anchor;
         }
 
-        private LiteralControl BuildSeparatorAfterAA46()
+        private LiteralControl __BuildControl__control191()
         {
             return new LiteralControl("</li>\r\n                            <li>");
         }
@@ -323,7 +323,7 @@ namespace ASP
             return new LiteralControl("<span class=\"blink\" style=\"color:yellow;\">   Daily Data Entry</span>");
         }
 
-        private HtmlAnchor BuildAA47()
+        private HtmlAnchor __BuildControlAA47()
         {
             HtmlAnchor anchor = new HtmlAnchor();
             AA47 = anchor;
@@ -334,7 +334,7 @@ namespace ASP
             return anchor;
         }
 
-        private LiteralControl BuildSeparatorAfterAA47()
+        private LiteralControl __BuildControl__control193()
         {
             return new LiteralControl("</li>\r\n                            <li>");
         }
@@ -344,7 +344,7 @@ namespace ASP
             return new LiteralControl("<span class=\"micon dw dw-edit2\">  Daily Data Entry - Updation</span>");
         }
 
-        private HtmlAnchor BuildAA48()
+        private HtmlAnchor __BuildControlAA48()
         {
             HtmlAnchor anchor = new HtmlAnchor();
             AA48 = anchor;
@@ -355,7 +355,7 @@ namespace ASP
             return anchor;
         }
 
-        private LiteralControl BuildSeparatorAfterAA48()
+        private LiteralControl __BuildControl__control195()
         {
             return new LiteralControl("</li>\r\n                            <li>");
         }
@@ -365,7 +365,7 @@ namespace ASP
             return new LiteralControl("<span class=\"micon dw dw-edit2\">   Detail Report</span>");
         }
 
-        private HtmlAnchor BuildAA49()
+        private HtmlAnchor __BuildControlAA49()
         {
             HtmlAnchor anchor = new HtmlAnchor();
             AA49 = anchor;
@@ -376,7 +376,7 @@ namespace ASP
             return anchor;
         }
 
-        private LiteralControl BuildSeparatorAfterAA49()
+        private LiteralControl __BuildControl__control197()
         {
             return new LiteralControl("</li>\r\n                            <li>");
         }
@@ -386,7 +386,7 @@ namespace ASP
             return new LiteralControl("<span class=\"micon dw dw-edit2\">   Progress Report</span>");
         }
 
-        private HtmlAnchor BuildA921()
+        private HtmlAnchor __BuildControlA921()
         {
             HtmlAnchor anchor = new HtmlAnchor();
             A921 = anchor;
@@ -397,7 +397,7 @@ namespace ASP
             return anchor;
         }
 
-        private LiteralControl BuildSeparatorAfterA921()
+        private LiteralControl __BuildControl__control199()
         {
             return new LiteralControl("</li>\r\n                            <li>");
         }
@@ -407,7 +407,7 @@ namespace ASP
             return new LiteralControl("<span class=\"micon dw dw-edit2\">   Daily Progress Report</span>");
         }
 
-        private HtmlAnchor BuildA922()
+        private HtmlAnchor __BuildControlA922()
         {
             HtmlAnchor anchor = new HtmlAnchor();
             A922 = anchor;
@@ -418,7 +418,7 @@ namespace ASP
             return anchor;
         }
 
-        private LiteralControl BuildSeparatorAfterA922()
+        private LiteralControl __BuildControl__control201()
         {
             return new LiteralControl("</li>\r\n                            <li>");
         }
@@ -432,7 +432,7 @@ namespace ASP
         /// The builders never emit &lt;li&gt; tags themselves, so each link's list item comes
         /// entirely from the surrounding literals.
         /// </summary>
-        private HtmlAnchor BuildA923()
+        private HtmlAnchor __BuildControlA923()
         {
             HtmlAnchor anchor = new HtmlAnchor();
             A923 = anchor;

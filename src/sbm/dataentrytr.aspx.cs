@@ -63,6 +63,165 @@ namespace sbm
                     TabPanel3.Visible = true;
                 }
             }
+
+            if (!IsPostBack)
+            {
+                DataSet dsUlb = getDataSetutf8(new SqlCommand("usp_get_ulblist"));
+                ddlULB.DataSource = dsUlb.Tables[0];
+                ddlULB.DataTextField = "ulbname";
+                ddlULB.DataBind();
+
+                GridData = NewGridData();
+                BindGrid();
+            }
+        }
+
+        protected void linkLogout_Click(object sender, EventArgs e)
+        {
+            Session.Abandon();
+            Response.Redirect("dlogin.aspx");
+        }
+
+        /// <summary>
+        /// The rows entered so far, kept in ViewState between postbacks until they are saved.
+        /// </summary>
+        private DataTable GridData
+        {
+            get { return (DataTable)ViewState["TRData"]; }
+            set { ViewState["TRData"] = value; }
+        }
+
+        private static DataTable NewGridData()
+        {
+            DataTable dt = new DataTable("TRData");
+            foreach (string column in new[] { "slno", "slid", "hhname", "holdno", "road", "sgv", "wstcoll", "wstcollsm" })
+            {
+                dt.Columns.Add(column);
+            }
+            dt.Columns.Add("date_col", typeof(DateTime));
+            return dt;
+        }
+
+        /// <summary>
+        /// A GridView shows its footer (the insert row) only when it has rows, so an empty table is
+        /// bound with one blank row, which grdVwTRData_RowDataBound hides.
+        /// </summary>
+        private void BindGrid()
+        {
+            DataTable dt = GridData;
+            if (dt.Rows.Count == 0)
+            {
+                dt = dt.Clone();
+                dt.Rows.Add(dt.NewRow());
+            }
+            grdVwTRData.DataSource = dt;
+            grdVwTRData.DataBind();
+        }
+
+        /// <summary>
+        /// The calendar pop-ups and the grid's date boxes use dd/MM/yyyy. Text that does not parse
+        /// gives DBNull, which the grid shows as an empty date.
+        /// </summary>
+        private static object ParseGridDate(string text)
+        {
+            DateTime date;
+            if (DateTime.TryParseExact(text.Trim(), "dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None, out date))
+                return date;
+            return DBNull.Value;
+        }
+
+        /// <summary>
+        /// The item template passes date_col already formatted " dd/MM/yyyy" ("" for DBNull).
+        /// </summary>
+        protected string LocalDateTime(object date)
+        {
+            return Convert.ToString(date).Trim();
+        }
+
+        protected void grdVwTRData_RowCommand(object sender, GridViewCommandEventArgs e)
+        {
+            if (e.CommandName == "insert")
+            {
+                GridViewRow footer = grdVwTRData.FooterRow;
+                DataTable dt = GridData;
+                DataRow dr = dt.NewRow();
+                dr["slno"] = dt.Rows.Count + 1;
+                dr["slid"] = dt.Rows.Count + 1;
+                dr["hhname"] = ((TextBox)footer.FindControl("txthouseholdname")).Text;
+                dr["holdno"] = ((TextBox)footer.FindControl("txtholdingno")).Text;
+                dr["road"] = ((TextBox)footer.FindControl("txtroad")).Text;
+                dr["sgv"] = ((TextBox)footer.FindControl("txtnamewgu")).Text;
+                dr["date_col"] = ParseGridDate(((TextBox)footer.FindControl("txtdateof")).Text);
+                dr["wstcoll"] = ((DropDownList)footer.FindControl("ddlwastegiven")).SelectedValue;
+                dr["wstcollsm"] = ((DropDownList)footer.FindControl("ddlwastegivensm")).SelectedValue;
+                dt.Rows.Add(dr);
+                BindGrid();
+            }
+        }
+
+        protected void grdVwTRData_RowEditing(object sender, GridViewEditEventArgs e)
+        {
+            grdVwTRData.EditIndex = e.NewEditIndex;
+            BindGrid();
+        }
+
+        protected void grdVwTRData_RowCancelingEdit(object sender, GridViewCancelEditEventArgs e)
+        {
+            grdVwTRData.EditIndex = -1;
+            BindGrid();
+        }
+
+        protected void grdVwTRData_RowUpdating(object sender, GridViewUpdateEventArgs e)
+        {
+            GridViewRow row = grdVwTRData.Rows[e.RowIndex];
+            DataRow dr = GridData.Rows[e.RowIndex];
+            dr["hhname"] = ((TextBox)row.FindControl("txthouseholdnameedit")).Text;
+            dr["holdno"] = ((TextBox)row.FindControl("txtholdingnoedit")).Text;
+            dr["road"] = ((TextBox)row.FindControl("txtroadedit")).Text;
+            dr["sgv"] = ((TextBox)row.FindControl("txtnamewguedit")).Text;
+            dr["date_col"] = ParseGridDate(((TextBox)row.FindControl("txtdateofedit")).Text);
+            dr["wstcoll"] = ((DropDownList)row.FindControl("ddlwastegivenedit")).SelectedValue;
+            dr["wstcollsm"] = ((DropDownList)row.FindControl("ddlwastegivensmedit")).SelectedValue;
+            grdVwTRData.EditIndex = -1;
+            BindGrid();
+        }
+
+        protected void grdVwTRData_RowDataBound(object sender, GridViewRowEventArgs e)
+        {
+            if (e.Row.RowType != DataControlRowType.DataRow)
+                return;
+            if (((DataRowView)e.Row.DataItem)["slno"] is DBNull)
+            {
+                e.Row.Visible = false;
+            }
+            else if ((e.Row.RowState & DataControlRowState.Edit) != 0)
+            {
+                ((DropDownList)e.Row.FindControl("ddlwastegivenedit")).SelectedValue = ((Label)e.Row.FindControl("lblwastegiven")).Text;
+                ((DropDownList)e.Row.FindControl("ddlwastegivensmedit")).SelectedValue = ((Label)e.Row.FindControl("lblwastegivensm")).Text;
+            }
+        }
+
+        /// <summary>
+        /// Stores every grid row with the form's header values, stopping at the first row that
+        /// fails. The grid is emptied only when all rows were stored.
+        /// </summary>
+        protected void btnSave_Click(object sender, EventArgs e)
+        {
+            if (!Page.IsValid)
+                return;
+            string result = "Success";
+            foreach (DataRow dr in GridData.Rows)
+            {
+                result = run_sp_ins_trdata(ddlULB.SelectedValue, txtWard.Text, txtFromHouse.Text, txtToHouse.Text, txtTotNoHouseholds.Text, txtMicPlanOrg.Text, txtNirmalSathi.Text, txtNirmalBandhu.Text, ddlMonth.SelectedValue, ddlYear.SelectedValue, dr, Session["Uname"].ToString());
+                if (result != "Success")
+                    break;
+            }
+            lblSaveErrorMsg.Text = result;
+            if (result == "Success")
+            {
+                GridData = NewGridData();
+                BindGrid();
+            }
         }
 
         protected void DataComplete()
@@ -88,13 +247,13 @@ namespace sbm
         /// </summary>
         protected void btnUpload_Click(object sender, EventArgs e)
         {
-            if (File.Exists(@"\\203.0.113.5//tradereports//data.csv"))
+            if (File.Exists(UploadFile("data.csv")))
             {
                 try
                 {
                     DataTable dtCsv = new DataTable();
                     string Fulltext = "";
-                    using (StreamReader sr = new StreamReader(@"\\203.0.113.5//tradereports//data.csv"))
+                    using (StreamReader sr = new StreamReader(UploadFile("data.csv")))
                     {
                         while (!sr.EndOfStream)
                         {
@@ -137,7 +296,7 @@ namespace sbm
                         }
                     }
                     int RwCount = dtCsv.Rows.Count;
-                    for (int i = 0; i < RwCount - 1; i++)
+                    for (int i = 0; i < RwCount; i++)
                     {
                         bool isValidup = IsValidUplaod(dtCsv.Rows[i][3].ToString(), dtCsv.Rows[i][4].ToString());
 
@@ -159,6 +318,13 @@ namespace sbm
                     throw;
                 }
             }
+        }
+        /// <summary>
+        /// The uploads' files sit in the folder named by the UploadFolder app setting.
+        /// </summary>
+        private static string UploadFile(string name)
+        {
+            return Path.Combine(System.Configuration.ConfigurationManager.AppSettings["UploadFolder"], name);
         }
         /// <summary>
         /// Distinct CreatedBy values from the same procedure GetDataComplete uses. Their order of
@@ -231,13 +397,13 @@ namespace sbm
         /// </summary>
         protected void btnUploadHHdata_Click(object sender, EventArgs e)
         {
-            if (File.Exists(@"\\203.0.113.5//tradereports//dataHHPM.csv"))
+            if (File.Exists(UploadFile("dataHHPM.csv")))
             {
             try
             {
                 DataTable dtCsv = new DataTable();
                 string Fulltext = "";
-                using (StreamReader sr = new StreamReader(@"\\203.0.113.5//tradereports//dataHHPM.csv"))
+                using (StreamReader sr = new StreamReader(UploadFile("dataHHPM.csv")))
                 {
                     while (!sr.EndOfStream)
                     {
@@ -269,7 +435,7 @@ namespace sbm
                     }
                 }
                 int RwCount = dtCsv.Rows.Count;
-                for (int i = 0; i < RwCount - 1; i++)
+                for (int i = 0; i < RwCount; i++)
                 {
                     // Columns 0 to 3 map to ulbname, hh count, pm count and createdby. TabPanel1's
                     // header is sent as @tabulb. Per-row failures come back as messages and the
@@ -457,6 +623,45 @@ namespace sbm
             }
 
 
+        }
+        public static string run_sp_ins_trdata(string ulbname, string ward, string fromHouse, string toHouse, string totNoHouseholds, string micPlanOrg, string nirmalSathi, string nirmalBandhu, string month, string year, DataRow row, string createdBy)
+        {
+            SqlParameter[] sqlParameters = new SqlParameter[18];
+            string[] names = { "@ulbname", "@ward", "@fromhouse", "@tohouse", "@totnohouseholds", "@micplanorg", "@nirmalsathi", "@nirmalbandhu", "@month", "@year", "@hhname", "@holdno", "@road", "@sgv", "@wstcoll", "@wstcollsm", "@createdby" };
+            object[] values = { ulbname, ward, fromHouse, toHouse, totNoHouseholds, micPlanOrg, nirmalSathi, nirmalBandhu, month, year, row["hhname"], row["holdno"], row["road"], row["sgv"], row["wstcoll"], row["wstcollsm"], createdBy };
+            for (int i = 0; i < names.Length; i++)
+            {
+                sqlParameters[i] = new SqlParameter(names[i], System.Data.SqlDbType.VarChar);
+                sqlParameters[i].Value = values[i];
+            }
+            sqlParameters[17] = new SqlParameter("@date_col", System.Data.SqlDbType.DateTime);
+            sqlParameters[17].Value = row["date_col"];
+
+            try
+            {
+                SqlCommand cmd = new SqlCommand();
+                SqlConnection conn = new SqlConnection(System.Configuration.ConfigurationManager.ConnectionStrings["CONNECTION_STRING"].ToString());
+                conn.Open();
+                cmd.Connection = conn;
+
+                cmd.CommandText = "usp_ins_trdata";
+                cmd.CommandType = CommandType.StoredProcedure;
+                cmd.CommandTimeout = 900;
+
+                for (int i = 0; i < sqlParameters.Length; i++)
+                {
+                    cmd.Parameters.Add(sqlParameters[i]);
+                }
+
+                cmd.ExecuteNonQuery();
+                conn.Close();
+                return "Success";
+            }
+            catch (Exception ex)
+            {
+                var error = ex.Message.ToString();
+                return error;
+            }
         }
         public static string RunSpGetHH(string ulbname, string hhCount, string pmCount, string createdby,string tabulb, string username, string usertype)
         {
