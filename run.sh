@@ -42,7 +42,7 @@ dotnet build stubs/SqlServerStandIn -nologo -v q -o "$state/standin"
 read -r version cluster _ < <(pg_lsclusters -h | head -n 1)
 pg_ctlcluster "$version" "$cluster" start 2>/dev/null || true
 wait_port 5432
-runuser -u postgres -- psql -q -v ON_ERROR_STOP=1 <<'SQL'
+runuser -u postgres -- psql -q -o /dev/null -v ON_ERROR_STOP=1 <<'SQL'
 select pg_terminate_backend(pid) from pg_stat_activity where datname = 'sbm';
 drop database if exists sbm;
 do $$ begin
@@ -63,7 +63,7 @@ nginx -c "$state/nginx.conf"
 wait_port 8080
 
 if [ "$mode" = test ]; then
-  trap 'nginx -c "$state/nginx.conf" -s stop; stop' EXIT
+  trap stop EXIT
   dotnet test tests/Site.Tests -nologo
 else
   echo "Serving http://127.0.0.1:8080/dlogin.aspx (sign in there, then dataentrytr.aspx opens)"

@@ -5,7 +5,6 @@ using System.Linq;
 using System.Net;
 using System.Net.Http;
 using System.Text.RegularExpressions;
-using System.Web;
 using System.Xml.Linq;
 using Xunit;
 
@@ -114,7 +113,7 @@ namespace Site.Tests
                 MatchCollection options = Regex.Matches(select.Groups[2].Value, "<option[^>]*>");
                 Match selected = options.Cast<Match>().FirstOrDefault(o => o.Value.Contains("selected")) ?? (options.Count > 0 ? options[0] : null);
                 if (selected != null)
-                    form[HttpUtility.HtmlDecode(select.Groups[1].Value)] = Attribute(selected.Value, "value");
+                    form[WebUtility.HtmlDecode(select.Groups[1].Value)] = Attribute(selected.Value, "value");
             }
             return form;
         }
@@ -122,7 +121,7 @@ namespace Site.Tests
         private static string Attribute(string tag, string name)
         {
             Match match = Regex.Match(tag, "\\s" + name + "=\"([^\"]*)\"");
-            return match.Success ? HttpUtility.HtmlDecode(match.Groups[1].Value) : null;
+            return match.Success ? WebUtility.HtmlDecode(match.Groups[1].Value) : null;
         }
 
         /// <summary>The visible text of the grid's data cells, row by row.</summary>
