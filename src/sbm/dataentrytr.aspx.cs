@@ -138,6 +138,20 @@ namespace sbm
             return Convert.ToString(date).Trim();
         }
 
+        /// <summary>
+        /// Copies a footer row's controls, or an edit row's (their IDs end in "edit"), into dr.
+        /// </summary>
+        private static void FillRow(DataRow dr, GridViewRow row, string suffix)
+        {
+            dr["hhname"] = ((TextBox)row.FindControl("txthouseholdname" + suffix)).Text;
+            dr["holdno"] = ((TextBox)row.FindControl("txtholdingno" + suffix)).Text;
+            dr["road"] = ((TextBox)row.FindControl("txtroad" + suffix)).Text;
+            dr["sgv"] = ((TextBox)row.FindControl("txtnamewgu" + suffix)).Text;
+            dr["date_col"] = ParseGridDate(((TextBox)row.FindControl("txtdateof" + suffix)).Text);
+            dr["wstcoll"] = ((DropDownList)row.FindControl("ddlwastegiven" + suffix)).SelectedValue;
+            dr["wstcollsm"] = ((DropDownList)row.FindControl("ddlwastegivensm" + suffix)).SelectedValue;
+        }
+
         protected void grdVwTRData_RowCommand(object sender, GridViewCommandEventArgs e)
         {
             if (e.CommandName == "insert")
@@ -147,13 +161,7 @@ namespace sbm
                 DataRow dr = dt.NewRow();
                 dr["slno"] = dt.Rows.Count + 1;
                 dr["slid"] = dt.Rows.Count + 1;
-                dr["hhname"] = ((TextBox)footer.FindControl("txthouseholdname")).Text;
-                dr["holdno"] = ((TextBox)footer.FindControl("txtholdingno")).Text;
-                dr["road"] = ((TextBox)footer.FindControl("txtroad")).Text;
-                dr["sgv"] = ((TextBox)footer.FindControl("txtnamewgu")).Text;
-                dr["date_col"] = ParseGridDate(((TextBox)footer.FindControl("txtdateof")).Text);
-                dr["wstcoll"] = ((DropDownList)footer.FindControl("ddlwastegiven")).SelectedValue;
-                dr["wstcollsm"] = ((DropDownList)footer.FindControl("ddlwastegivensm")).SelectedValue;
+                FillRow(dr, footer, "");
                 dt.Rows.Add(dr);
                 BindGrid();
             }
@@ -175,13 +183,7 @@ namespace sbm
         {
             GridViewRow row = grdVwTRData.Rows[e.RowIndex];
             DataRow dr = GridData.Rows[e.RowIndex];
-            dr["hhname"] = ((TextBox)row.FindControl("txthouseholdnameedit")).Text;
-            dr["holdno"] = ((TextBox)row.FindControl("txtholdingnoedit")).Text;
-            dr["road"] = ((TextBox)row.FindControl("txtroadedit")).Text;
-            dr["sgv"] = ((TextBox)row.FindControl("txtnamewguedit")).Text;
-            dr["date_col"] = ParseGridDate(((TextBox)row.FindControl("txtdateofedit")).Text);
-            dr["wstcoll"] = ((DropDownList)row.FindControl("ddlwastegivenedit")).SelectedValue;
-            dr["wstcollsm"] = ((DropDownList)row.FindControl("ddlwastegivensmedit")).SelectedValue;
+            FillRow(dr, row, "edit");
             grdVwTRData.EditIndex = -1;
             BindGrid();
         }

@@ -158,26 +158,28 @@ class Program
         r.ReadBytes(r.ReadInt32() - 4); // ALL_HEADERS
         string procedure = Encoding.Unicode.GetString(r.ReadBytes(r.ReadUInt16() * 2));
         r.ReadUInt16(); // option flags
+        List<string> names = new List<string>();
         List<NpgsqlParameter> parameters = new List<NpgsqlParameter>();
         while (r.BaseStream.Position < r.BaseStream.Length)
         {
             string name = Encoding.Unicode.GetString(r.ReadBytes(r.ReadByte() * 2)).TrimStart('@');
             byte status = r.ReadByte();
             NpgsqlParameter parameter = ReadValue(r);
-            parameter.ParameterName = name.ToLowerInvariant();
             // Status 0x02 is a C# null: the procedure's default, so the argument is left out.
             if ((status & 0x02) == 0)
+            {
+                names.Add(name.ToLowerInvariant());
                 parameters.Add(parameter);
+            }
         }
         string sql = "select * from " + Quote(procedure.ToLowerInvariant()) + "("
-            + string.Join(", ", parameters.Select((p, i) => Quote(p.ParameterName) + " => $" + (i + 1))) + ")";
+            + string.Join(", ", names.Select((name, i) => Quote(name) + " => $" + (i + 1))) + ")";
         try
         {
             await using NpgsqlConnection connection = new NpgsqlConnection(postgres);
             await connection.OpenAsync();
             await using NpgsqlCommand command = new NpgsqlCommand(sql, connection);
-            foreach (NpgsqlParameter p in parameters)
-                command.Parameters.Add(new NpgsqlParameter { NpgsqlDbType = p.NpgsqlDbType, Value = p.Value });
+            command.Parameters.AddRange(parameters.ToArray());
             await using NpgsqlDataReader reader = await command.ExecuteReaderAsync();
             if (reader.FieldCount == 1 && reader.GetDataTypeName(0) == "void")
                 return Done(0xFE, 0, 0);
