@@ -1999,6 +1999,44 @@ __ctrl.Add(__ctrl1);
 
 #line default
 #line hidden
+
+System.Web.UI.PostBackTrigger __ctrl2;
+
+#line 511 "dataentrytr.aspx"
+#line default
+#line hidden
+            __ctrl2 = this.__BuildControl__control372();
+
+#line 511 "dataentrytr.aspx"
+__ctrl.Add(__ctrl2);
+
+#line default
+#line hidden
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.PostBackTrigger __BuildControl__control372() {
+            System.Web.UI.PostBackTrigger __ctrl;
+            #line default
+            #line hidden
+            
+            #line 511 "dataentrytr.aspx"
+            __ctrl = new System.Web.UI.PostBackTrigger();
+
+#line default
+#line hidden
+            
+            #line 511 "dataentrytr.aspx"
+            __ctrl.ControlID = "grdVwTRData";
+
+#line default
+#line hidden
+
+#line 511 "dataentrytr.aspx"
+return __ctrl;
+
+#line default
+#line hidden
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -35,6 +35,7 @@ namespace Site.Tests
             Assert.Contains("name=\"txtTotNoHouseholds\"", page);
             Assert.Contains("name=\"grdVwTRData$ctl03$btnAdd\"", page);
             Assert.Contains("function busyFunc()", page);
+            Assert.Matches("_updateControls\\(\\[[^\\]]*\\], \\[[^\\]]*\\], \\['btnSave','grdVwTRData'\\]", page);
         }
 
         [Fact]
