@@ -213,11 +213,12 @@ class Program
             }
             case 0x26: // INTN
             {
-                r.ReadByte();
+                int width = r.ReadByte();
                 int length = r.ReadByte();
                 object value = length == 0 ? DBNull.Value : length == 8 ? r.ReadInt64() : length == 4 ? r.ReadInt32()
-                    : length == 2 ? (object)r.ReadInt16() : r.ReadByte();
-                return new NpgsqlParameter { NpgsqlDbType = NpgsqlDbType.Bigint, Value = value is DBNull ? value : Convert.ToInt64(value) };
+                    : length == 2 ? (object)r.ReadInt16() : (short)r.ReadByte();
+                NpgsqlDbType dbType = width == 8 ? NpgsqlDbType.Bigint : width == 4 ? NpgsqlDbType.Integer : NpgsqlDbType.Smallint;
+                return new NpgsqlParameter { NpgsqlDbType = dbType, Value = value };
             }
             case 0xA7: // BIGVARCHR
             case 0xE7: // NVARCHAR
