@@ -57,7 +57,7 @@ namespace sbm
                 TabPanel2.HeaderText = dt.Rows[1]["createdby"].ToString();
                 TabPanel2.Visible = true;
 
-                if (ec == 3)
+                if (ec > 2)
                 {
                     TabPanel3.HeaderText = dt.Rows[2]["createdby"].ToString();
                     TabPanel3.Visible = true;
@@ -263,11 +263,10 @@ namespace sbm
                             Fulltext = sr.ReadToEnd().ToString();
                             // The split is on '\n' only, so with CRLF line endings a '\r' stays on
                             // the last field of each row.
-                            string[] rows = Fulltext.Split('\n');
-                            // Only text followed by '\n' becomes a row. For example, "h,d\na,b\n"
-                            // splits into three segments; the header and one data row are read and
-                            // the empty remainder is skipped.
-                            for (int i = 0; i < rows.Count() - 1; i++)
+                            // Newlines at the end are dropped first, so "h,d\na,b\n" and "h,d\na,b"
+                            // both give the header and one data row.
+                            string[] rows = Fulltext.TrimEnd('\n').Split('\n');
+                            for (int i = 0; i < rows.Count(); i++)
                             {
                                 string[] rowValues = rows[i].Split(',');
                                 {
@@ -305,10 +304,14 @@ namespace sbm
 
                         // Column positions are fixed: 0 date, 1 start, 2 end, 3 check-in, 4
                         // check-out, 5 vehicle number, 6 providers, 7 vehicle type, 8 ward, 9
-                        // status. Every row is attributed to the first tab's operator. The call
-                        // returns "Success" or an error message instead of throwing, so one
-                        // failing row does not stop the rest.
-                        string ddr = run_sp_get_vehicleEntery(dtCsv.Rows[i][0].ToString(), dtCsv.Rows[i][1].ToString(), dtCsv.Rows[i][2].ToString(), dtCsv.Rows[i][3].ToString(), dtCsv.Rows[i][4].ToString(), dtCsv.Rows[i][5].ToString(), dtCsv.Rows[i][6].ToString(), dtCsv.Rows[i][7].ToString(), dtCsv.Rows[i][8].ToString(), dtCsv.Rows[i][9].ToString(), TabPanel1.HeaderText.ToString(), Session["Uname"].ToString(), Session["usertype"].ToString());
+                        // status. Every row is attributed to the first tab's operator. A row that
+                        // fails IsValidUplaod is not stored. The call returns "Success" or an
+                        // error message instead of throwing, so one failing row does not stop the
+                        // rest.
+                        if (isValidup)
+                        {
+                            string ddr = run_sp_get_vehicleEntery(dtCsv.Rows[i][0].ToString(), dtCsv.Rows[i][1].ToString(), dtCsv.Rows[i][2].ToString(), dtCsv.Rows[i][3].ToString(), dtCsv.Rows[i][4].ToString(), dtCsv.Rows[i][5].ToString(), dtCsv.Rows[i][6].ToString(), dtCsv.Rows[i][7].ToString(), dtCsv.Rows[i][8].ToString(), dtCsv.Rows[i][9].ToString(), TabPanel1.HeaderText.ToString(), Session["Uname"].ToString(), Session["usertype"].ToString());
+                        }
                     }
                     DataComplete();
                 }
@@ -348,7 +351,7 @@ namespace sbm
         /// Any command passed in is switched to stored-procedure mode, so CommandText must be a
         /// procedure name. The connection is attached after the adapter is built; that works
         /// because the adapter holds the command itself. Fill leaves an already open connection
-        /// open, hence the explicit Close.
+        /// open, hence the explicit Close, which runs even when Fill throws.
         /// </summary>
         public DataSet getDataSetutf8(SqlCommand cmd)
         {
@@ -361,8 +364,14 @@ namespace sbm
             conn.Open();
             cmd.Connection = conn;
             DataSet ds = new DataSet();
-            da.Fill(ds);
-            conn.Close();
+            try
+            {
+                da.Fill(ds);
+            }
+            finally
+            {
+                conn.Close();
+            }
             return ds;
 
         }
@@ -410,8 +419,8 @@ namespace sbm
                     while (!sr.EndOfStream)
                     {
                         Fulltext = sr.ReadToEnd().ToString();
-                        string[] rows = Fulltext.Split('\n');
-                        for (int i = 0; i < rows.Count() - 1; i++)
+                        string[] rows = Fulltext.TrimEnd('\n').Split('\n');
+                        for (int i = 0; i < rows.Count(); i++)
                         {
                             string[] rowValues = rows[i].Split(',');
                             {
@@ -597,10 +606,10 @@ namespace sbm
             sqlParameters[12] = new SqlParameter("@userType", System.Data.SqlDbType.VarChar);
             sqlParameters[12].Value = userType;
 
+            SqlConnection conn = new SqlConnection(System.Configuration.ConfigurationManager.ConnectionStrings["CONNECTION_STRING"].ToString());
             try
             {
                 SqlCommand cmd = new SqlCommand();
-                SqlConnection conn = new SqlConnection(System.Configuration.ConfigurationManager.ConnectionStrings["CONNECTION_STRING"].ToString());
                 conn.Open();
                 cmd.Connection = conn;
 
@@ -615,13 +624,16 @@ namespace sbm
                 }
 
                 cmd.ExecuteNonQuery();
-                conn.Close();
                 return "Success";
             }
             catch (Exception ex)
             {
                 var error = ex.Message.ToString();
                 return error;
+            }
+            finally
+            {
+                conn.Close();
             }
 
 
@@ -639,10 +651,10 @@ namespace sbm
             sqlParameters[17] = new SqlParameter("@date_col", System.Data.SqlDbType.DateTime);
             sqlParameters[17].Value = row["date_col"];
 
+            SqlConnection conn = new SqlConnection(System.Configuration.ConfigurationManager.ConnectionStrings["CONNECTION_STRING"].ToString());
             try
             {
                 SqlCommand cmd = new SqlCommand();
-                SqlConnection conn = new SqlConnection(System.Configuration.ConfigurationManager.ConnectionStrings["CONNECTION_STRING"].ToString());
                 conn.Open();
                 cmd.Connection = conn;
 
@@ -656,13 +668,16 @@ namespace sbm
                 }
 
                 cmd.ExecuteNonQuery();
-                conn.Close();
                 return "Success";
             }
             catch (Exception ex)
             {
                 var error = ex.Message.ToString();
                 return error;
+            }
+            finally
+            {
+                conn.Close();
             }
         }
         public static string RunSpGetHH(string ulbname, string hhCount, string pmCount, string createdby,string tabulb, string username, string usertype)
@@ -689,10 +704,10 @@ namespace sbm
             sqlParameters[5] = new SqlParameter("@username", System.Data.SqlDbType.NVarChar);
             sqlParameters[5].Value = username;
 
+            SqlConnection conn = new SqlConnection(System.Configuration.ConfigurationManager.ConnectionStrings["CONNECTION_STRING"].ToString());
             try
             {
                 SqlCommand cmd = new SqlCommand();
-                SqlConnection conn = new SqlConnection(System.Configuration.ConfigurationManager.ConnectionStrings["CONNECTION_STRING"].ToString());
                 conn.Open();
                 cmd.Connection = conn;
 
@@ -706,13 +721,16 @@ namespace sbm
                 }
 
                 cmd.ExecuteNonQuery();
-                conn.Close();
                 return "Success";
             }
             catch (Exception ex)
             {
                 var error = ex.Message.ToString();
                 return error;
+            }
+            finally
+            {
+                conn.Close();
             }
 
 

@@ -46,7 +46,7 @@ namespace Site.Tests
             string page = Upload("data.csv", VehicleHeader
                 + "2024-03-05,2024-03-05 06:00,2024-03-05 14:00,2024-03-05 06:10,2024-03-05 13:50,WB01,Agency,Truck,7,Done\n"
                 + "2024-03-05,2024-03-05 06:00,2024-03-05 14:00,2024-03-05 06:20,2024-03-05 13:40,WB02,Agency,Truck,7,Failed\n"
-                + "2024-03-06,2024-03-06 06:00,2024-03-06 14:00,2024-03-06 06:30,2024-03-06 13:30,WB03,Agency,Van,8,Failed\n",
+                + "2024-03-06,2024-03-06 06:00,2024-03-06 14:00,2024-03-06 06:30,2024-03-06 13:30,WB03,Agency,Van,8,Failed",
                 "btnUpload");
             Assert.Equal("WB01|Zed|clerk|ULB\nWB02|Zed|clerk|ULB\nWB03|Zed|clerk|ULB",
                 Site.Sql("select vehiclenumber, created_by, userid, usertype from checkin_checkout where vehiclenumber is not null order by id;"));
@@ -65,11 +65,27 @@ namespace Site.Tests
             Assert.Equal("WB01\nWB03", Site.Sql("select vehiclenumber from checkin_checkout where vehiclenumber is not null order by id;"));
         }
 
+        /// <summary>Established connections from this machine to the SQL Server stand-in's port (14330).</summary>
+        private static int StandInConnections()
+        {
+            return File.ReadAllLines("/proc/net/tcp").Count(line => Regex.IsMatch(line, "^\\s*\\d+: \\w+:\\w+ \\w+:37FA 01 "));
+        }
+
+        [Fact]
+        public void Vehicle_rows_that_fail_give_their_connections_back()
+        {
+            Site.AddRecords("Zed", "Amit");
+            int before = StandInConnections();
+            Upload("data.csv", VehicleHeader + string.Concat(Enumerable.Repeat(
+                "someday,2024-03-05 06:00,2024-03-05 14:00,2024-03-05 06:20,2024-03-05 13:40,WB02,Agency,Truck,7,Done\n", 10)), "btnUpload");
+            Assert.InRange(StandInConnections(), 0, before + 1);
+        }
+
         [Fact]
         public void HH_PM_upload_stores_every_row()
         {
             Site.AddRecords("Zed", "Amit");
-            Upload("dataHHPM.csv", "ulbname,hh,pm,createdby\nTown A,120,30,Rita\nTown B,80,12,Sam\n", "btnUploadHHdata");
+            Upload("dataHHPM.csv", "ulbname,hh,pm,createdby\nTown A,120,30,Rita\nTown B,80,12,Sam", "btnUploadHHdata");
             Assert.Equal("Town A|120|30|Rita|Zed|clerk\nTown B|80|12|Sam|Zed|clerk",
                 Site.Sql("select ulbname, hhcount, pmcount, createdby, tabulb, username from hhpmdata order by id;"));
         }
